@@ -1,0 +1,7 @@
+namespace Zaltanix.IdleMarket.Generators
+{
+    public class GeneratorModel
+    {
+        public int money;
+    }
+}

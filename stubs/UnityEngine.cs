@@ -1,0 +1,4 @@
+// Stands in for the Unity engine, the host, which is not rebuilt.
+namespace UnityEngine
+{
+}
